@@ -114,7 +114,7 @@ public class Entity : MonoBehaviour
             Debug.Log("MyBtn");
             // The prefab is loaded from Resources on each click, so every click makes a new popup
             // under Main.Ins.TanChuang_.
-            GameObject 弹窗 = (GameObject)Instantiate(Resources.Load<GameObject>("Prefabs/TYTanChuang"));
+            GameObject 弹窗 = Instantiate(Resources.Load<GameObject>("Prefabs/TYTanChuang"));
             // Passing false keeps the prefab's local layout instead of its world position.
             弹窗.transform.SetParent(Main.Ins.TanChuang_, false);
             TYTanChuang pY = 弹窗.GetComponent<TYTanChuang>();
