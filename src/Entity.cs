@@ -117,19 +117,19 @@ public class Entity : MonoBehaviour
             GameObject 弹窗 = Instantiate(Resources.Load<GameObject>("Prefabs/TYTanChuang"));
             // Passing false keeps the prefab's local layout instead of its world position.
             弹窗.transform.SetParent(Main.Ins.TanChuang_, false);
-            TYTanChuang pY = 弹窗.GetComponent<TYTanChuang>();
+            TYTanChuang tyTanChuang = 弹窗.GetComponent<TYTanChuang>();
             // Types 0 to 2 add no text in Set, so they get the generic line below instead of an
             // empty one.
             if (TianFuData.Type>=3)
             {
-                pY.内容.text = TianFuData.Summary+ " \n\n<size=33>程序附介:\n" + 附加属性介绍 + "</size>";
+                tyTanChuang.内容.text = TianFuData.Summary+ " \n\n<size=33>程序附介:\n" + 附加属性介绍 + "</size>";
             }
             else
             {
-                pY.内容.text = TianFuData.Summary+" \n\n<size=33>程序附介:\n某种属性或特殊性功能</size>";
+                tyTanChuang.内容.text = TianFuData.Summary+" \n\n<size=33>程序附介:\n某种属性或特殊性功能</size>";
             }
            
-            pY.标题.text = TianFuData.Info;
+            tyTanChuang.标题.text = TianFuData.Info;
 
 
         });
